@@ -19,6 +19,7 @@ public class RewardedVideoListener : MonoBehaviour {
 		}
 	}
 	void Start () {
+		IronSourceEvents.onRewardedVideoAdEndedEvent += RewardedVideoAdEndedEvent;
 	}
 
 	public void ShowAd(){
