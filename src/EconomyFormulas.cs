@@ -362,7 +362,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Residential_Cottage_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Residential_Cottage_Cost_Coins_Formula_Upgrade ( basePopulation,  LevelNo);
 			
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.5f), MidpointRounding.AwayFromZero);
 
@@ -376,7 +376,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Residential_Cottage_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Residential_Cottage_Cost_Tools_Formula_Upgrade ( basePopulation,  LevelNo);
 			
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.2f), MidpointRounding.AwayFromZero);
 			return Pop;
@@ -392,7 +392,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Residential_Cottage_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Residential_Cottage_Production_Coins_Formula_Upgrade ( basePopulation,  LevelNo);
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.2f), MidpointRounding.AwayFromZero);
 			return Pop;
 		}
@@ -642,7 +642,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_ToolHouse_Cost_Tools_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Production_JewelaryMaker_Cost_Tools_Formula_Upgrade ( basePopulation,  LevelNo);
 			
 			
 			
@@ -662,7 +662,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_ToolHouse_Production_Tools_5min_Formula_Upgrade (basePopulation, LevelNo);
+			int Pop = Production_JewelaryMaker_Production_Tools_5min_Formula_Upgrade (basePopulation, LevelNo);
 			
 			// The value grows by 5% per level. Anything below 10 never grows, because the added 5%
 			// is under one half. For example, 9 * 1.05 = 9.45 rounds back to 9.
@@ -680,7 +680,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_ToolHouse_Production_Tools_15min_Formula_Upgrade (basePopulation, LevelNo);
+			int Pop = Production_JewelaryMaker_Production_Tools_15min_Formula_Upgrade (basePopulation, LevelNo);
 			
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.05f), MidpointRounding.AwayFromZero);
 
@@ -777,7 +777,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int gems = Production_ToolHouse_Gems_Upgrade__Formula(baseGems, LevelNo);
+			int gems = Production_JewelaryMaker_Gems_Upgrade__Formula(baseGems, LevelNo);
 			
 			
 			gems = (int)Math.Round ((double)(gems + gems * 0.3f), MidpointRounding.AwayFromZero);
@@ -965,7 +965,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int gems = Production_ToolHouse_Gems_Upgrade__Formula(baseGems, LevelNo);
+			int gems = Production_Armory_Gems_Upgrade__Formula(baseGems, LevelNo);
 			
 			
 			gems = (int)Math.Round ((double)(gems + gems * 0.3f), MidpointRounding.AwayFromZero);
@@ -987,7 +987,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_Armory_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Natural_Mine_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
 			
 						
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.05f), MidpointRounding.AwayFromZero);
@@ -1007,7 +1007,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_Armory_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Natural_Mine_Cost_Coins_Formula_Upgrade ( basePopulation,  LevelNo);
 			
 						
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.05f), MidpointRounding.AwayFromZero);
@@ -1025,7 +1025,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_Armory_Cost_Population_Formula_Upgrade ( basePopulation,  LevelNo);
+			int Pop = Natural_Mine_Cost_Tools_Formula_Upgrade ( basePopulation,  LevelNo);
 			
 						
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.05f), MidpointRounding.AwayFromZero);
@@ -1042,7 +1042,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_Armory_Cost_Population_Formula_Upgrade (basePopulation, LevelNo);
+			int Pop = Natural_Mine_Production_MetalBars_Formula_Upgrade (basePopulation, LevelNo);
 			
 						
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.05f), MidpointRounding.AwayFromZero);
@@ -1070,7 +1070,7 @@ public static class EconomyFormulas
 			else
 			{
 				LevelNo -= 1;
-				int Pop = Production_Armory_Cost_Population_Formula_Upgrade (basePopulation, LevelNo);
+				int Pop = Natural_Mine_Reward_XPOnUpgrade_Formula_Upgrade (basePopulation, LevelNo);
 				
 						
 				// This step adds 25% to the value it receives and rounds. A value of 1 stays 1,
@@ -1088,7 +1088,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = Production_Armory_Cost_Population_Formula_Upgrade (basePopulation, LevelNo);
+			int Pop = Natural_Mine_Reward_Gems_Formula_Upgrade (basePopulation, LevelNo);
 
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.2f), MidpointRounding.AwayFromZero);
 						
@@ -1417,7 +1417,7 @@ public static class EconomyFormulas
 		else
 		{
 			LevelNo -= 1;
-			int Pop = TownHall_UpgradeXp (basePopulation, LevelNo);
+			int Pop = TownHall_Population_For_Upgrade (basePopulation, LevelNo);
 			
 
 			Pop = (int)Math.Round ((double)(Pop + Pop * 0.1f), MidpointRounding.AwayFromZero);

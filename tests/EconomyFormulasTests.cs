@@ -35,6 +35,24 @@ public class EconomyFormulasTests
 	}
 
 	[Fact]
+	public void EachValueCompoundsOnItsOwnChain ()
+	{
+		Assert.Equal (225, EconomyFormulas.Residential_Cottage_Cost_Coins_Formula_Upgrade (100, 3));
+		Assert.Equal (144, EconomyFormulas.Residential_Cottage_Cost_Tools_Formula_Upgrade (100, 3));
+		Assert.Equal (144, EconomyFormulas.Residential_Cottage_Production_Coins_Formula_Upgrade (100, 3));
+		Assert.Equal (110, EconomyFormulas.Production_JewelaryMaker_Production_Tools_5min_Formula_Upgrade (100, 3));
+		Assert.Equal (110, EconomyFormulas.Production_JewelaryMaker_Production_Tools_15min_Formula_Upgrade (100, 3));
+		Assert.Equal (169, EconomyFormulas.Production_JewelaryMaker_Gems_Upgrade__Formula (100, 3));
+		Assert.Equal (169, EconomyFormulas.Production_Armory_Gems_Upgrade__Formula (100, 3));
+		Assert.Equal (110, EconomyFormulas.Natural_Mine_Cost_Population_Formula_Upgrade (100, 3));
+		Assert.Equal (110, EconomyFormulas.Natural_Mine_Cost_Coins_Formula_Upgrade (100, 3));
+		Assert.Equal (110, EconomyFormulas.Natural_Mine_Cost_Tools_Formula_Upgrade (100, 3));
+		Assert.Equal (110, EconomyFormulas.Natural_Mine_Production_MetalBars_Formula_Upgrade (100, 3));
+		Assert.Equal (144, EconomyFormulas.Natural_Mine_Reward_Gems_Formula_Upgrade (100, 3));
+		Assert.Equal (121, EconomyFormulas.TownHall_Population_For_Upgrade (100, 3));
+	}
+
+	[Fact]
 	public void EachLevelIsRoundedBeforeTheNext ()
 	{
 		Assert.Equal (23, EconomyFormulas.Residential_Hut_Cost_Coins_Formula_Upgrade (10, 3));
