@@ -69,7 +69,7 @@ public static class EconomyFormulas
 		
 	}
 
-	//	//// Residential Hut
+	// Residential Hut
 	public static int Residential_Hut_Cost_Population_Formula_Upgrade (int basePopulation, int LevelNo){
 		// Level 1 returns the base unchanged, so LevelNo must be 1 or more. Zero or a negative
 		// level never reaches this case and recurses until the stack overflows. The recursion
@@ -406,7 +406,7 @@ public static class EconomyFormulas
 	}
 	
 
-	///  Production Tool House
+	// Production Tool House
 	
 	public static int Production_ToolHouse_Cost_Population_Formula_Upgrade (int basePopulation, int LevelNo){
 
@@ -427,7 +427,7 @@ public static class EconomyFormulas
 	
 	
 	
-	public static int Production_ToolHouse_Cost_Coin_Formula_Upgrade (int basePopulation, int LevelNo){;
+	public static int Production_ToolHouse_Cost_Coin_Formula_Upgrade (int basePopulation, int LevelNo){
 		
 		if (LevelNo == 1) 
 			return basePopulation;
@@ -574,9 +574,7 @@ public static class EconomyFormulas
 	
 	public static int Production_ToolHouse_On_Upgrade_XP_Formula(int baseXpForUpgrade, int LevelNo){
 
-		int xpPerHarvest = LevelNo;
-		
-		return xpPerHarvest;
+		return LevelNo;
 	}
 	
 	
@@ -619,7 +617,7 @@ public static class EconomyFormulas
 	
 	
 	
-	public static int Production_JewelaryMaker_Cost_Coin_Formula_Upgrade (int basePopulation, int LevelNo){;
+	public static int Production_JewelaryMaker_Cost_Coin_Formula_Upgrade (int basePopulation, int LevelNo){
 		
 		if (LevelNo == 1) 
 			return basePopulation;
@@ -764,9 +762,7 @@ public static class EconomyFormulas
 	
 	public static int Production_JewelaryMaker_On_Upgrade_XP_Formula(int baseXpForUpgrade, int LevelNo){
 		
-		int xpPerHarvest = LevelNo;
-		
-		return xpPerHarvest;
+		return LevelNo;
 	}
 	
 	
@@ -808,7 +804,7 @@ public static class EconomyFormulas
 	
 	
 	
-	public static int Production_Armory_Cost_Coin_Formula_Upgrade (int basePopulation, int LevelNo){;
+	public static int Production_Armory_Cost_Coin_Formula_Upgrade (int basePopulation, int LevelNo){
 		
 		if (LevelNo == 1) 
 			return basePopulation;
@@ -951,10 +947,8 @@ public static class EconomyFormulas
 	
 	public static int Production_Armory_On_Upgrade_XP_Formula(int baseXpForUpgrade, int LevelNo){
 		
-		int xpPerHarvest = LevelNo;
 		
-		
-		return xpPerHarvest;
+		return LevelNo;
 	}
 	
 	
@@ -1000,7 +994,7 @@ public static class EconomyFormulas
 	
 	
 	public static int Natural_Mine_Cost_Coins_Formula_Upgrade (int basePopulation, int LevelNo)
-	{;
+	{
 		
 		if (LevelNo == 1) 
 			return basePopulation;
@@ -1122,7 +1116,7 @@ public static class EconomyFormulas
 	
 	
 	public static int Natural_OILRefinary_Cost_Coins_Formula_Upgrade (int basePopulation, int LevelNo)
-	{;
+	{
 		
 		if (LevelNo == 1) 
 			return basePopulation;
@@ -1402,7 +1396,7 @@ public static class EconomyFormulas
 
 	public static int TownHall_Gems_on_Upgrade (int basePopulation, int LevelNo){
 		
-		return (LevelNo);
+		return LevelNo;
 		
 	}	
 	
