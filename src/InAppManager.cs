@@ -11,7 +11,7 @@ public class InAppManager : MonoBehaviour, IGSSInAppPurchases
     public static InAppManager Instance;
     public GameObject GetMoreGemsDialog;
 
-    private Component stats;
+    private Stats stats;
 
     void Awake()
     {
@@ -84,9 +84,9 @@ public class InAppManager : MonoBehaviour, IGSSInAppPurchases
 
     public void AddGems(int qty)
     {
-        ((Stats)stats).AddResources(0, 0, qty, 0, 0, 0, 0);
-        ((Stats)stats).UpdateUI();
-        ((Stats)stats).UpdateCreatorMenus();
+        stats.AddResources(0, 0, qty, 0, 0, 0, 0);
+        stats.UpdateUI();
+        stats.UpdateCreatorMenus();
     }
 
 
