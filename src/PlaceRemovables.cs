@@ -47,14 +47,11 @@ public class PlaceRemovables : MonoBehaviour
 
             // The grass copy differs only in z, grassZ (2) versus zeroZ (0).
             Vector3 pos = nodes[pos_i[i], pos_j[i]].position;
-            Vector3 temp = new Vector3(pos.x, pos.y, zeroZ);
-            Vector3 temp2 = new Vector3(pos.x, pos.y, grassZ);
+            Vector3 removablePosition = new Vector3(pos.x, pos.y, zeroZ);
+            Vector3 grassPosition = new Vector3(pos.x, pos.y, grassZ);
 
-            GameObject removable = Instantiate(RemovablesPf[i], temp, Quaternion.identity);
-            GameObject Grass = Instantiate(GrassRemovablePf[GrassTypes[i]], temp2, Quaternion.identity);
-
-            selectedRemovable = removable;
-            selectedRemovableGrass = Grass;
+            GameObject removable = Instantiate(RemovablesPf[i], removablePosition, Quaternion.identity);
+            GameObject Grass = Instantiate(GrassRemovablePf[GrassTypes[i]], grassPosition, Quaternion.identity);
 
             selectedRemovable = removable;
             selectedRemovableGrass = Grass;
